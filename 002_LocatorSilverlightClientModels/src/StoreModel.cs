@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ServiceModel;
+using Locator.Silverlight.Client.Models.StoresServiceReference;
+using Locator.Silverlight.Client.Models.ViewModels.Elements;
+
+namespace Locator.Silverlight.Client.Models
+{
+    /// <summary>
+    /// Wraps the generated WCF store service and turns its results into view models; every call
+    /// reports through a callback with either a result or an exception, never both.
+    /// </summary>
+    public class StoreModel : ModelBase<IStoresServiceAsync>, IStoreModel
+    {
+
+        /// <summary>
+        /// Uses the client endpoint configuration named "BasicHttpBinding_IStoresService"; the
+        /// constructor taking the interface lets another service implementation be supplied.
+        /// </summary>
+        public StoreModel() : this(new StoresServiceClient("BasicHttpBinding_IStoresService"))
+        {
+        }
+
+        public StoreModel(IStoresServiceAsync service) : base(service)
+        {
+            
+        }
+
+        public void GetPersonalLocationsForCurrentUserAsync(Action<List<PersonalLocationViewModel>, Exception> callback)
+        {
+            // A new handler is attached on every call and never detached, so after N calls one
+            // completion invokes N handlers, including callbacks from earlier requests.
+            Service.GetPersonalLocationsForCurrentUserCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    List<PersonalLocationViewModel> vms = new List<PersonalLocationViewModel>();
+                    // Each saved location is copied field by field, so later changes to the view
+                    // model do not reach the service object.
+                    foreach (PersonalLocation pl in eventArgs.Result)
+                    {
+                        PersonalLocationViewModel vm = new PersonalLocationViewModel
+                        {
+                            Description = pl.Description,
+                            Id = pl.Id,
+                            Latitude =  pl.Latitude,
+                            Longitude = pl.Longitude
+                        };
+                        vms.Add(vm);
+                    }
+                    // The error argument is null only on success; callers should check it before
+                    // using the list.
+                    callback(vms, null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }    
+            };
+            Service.GetPersonalLocationsForCurrentUserAsync();
+        }
+
+        public void FindStoresByPostalCodeAsync(string postalCode, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
+        {
+            // Handlers accumulate here as well: each search adds one more subscriber to the shared
+            // completion event.
+            Service.FindStoresByPostalCodeCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(CreateStoreViewModelList(eventArgs.Result), null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }      
+            };
+            // The radius is passed through unchanged; this method does no range check on it.
+            Service.FindStoresByPostalCodeAsync(postalCode, radiusInKm);
+        }
+
+        public void FindStoresByLatitudeAndLongitudeAsync(decimal latitude, decimal longitude, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
+        {
+            Service.FindStoresByLatitudeAndLongitudeCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(CreateStoreViewModelList(eventArgs.Result), null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }
+            };
+            Service.FindStoresByLatitudeAndLongitudeAsync(latitude, longitude, radiusInKm);
+        }
+
+        public void FindStoresByPersonalLocationAsync(int personalLocationId, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
+        {
+            Service.FindStoresByPersonalLocationCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(CreateStoreViewModelList(eventArgs.Result), null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }
+            };
+            Service.FindStoresByPersonalLocationAsync(personalLocationId, radiusInKm);
+        }
+
+        public void GetStoresForCurrentUserAsync(Action<List<StoreViewModel>, Exception> callback)
+        {
+            Service.GetStoresForCurrentUserCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(CreateStoreViewModelList(eventArgs.Result), null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }
+            };
+            Service.GetStoresForCurrentUserAsync();
+        }
+
+        public void FindStoresNotUsedByCurrentUserAsync(Action<List<StoreViewModel>, Exception> callback)
+        {
+            // Uses the Begin/End pair instead of the event pattern, so no handler is left on the
+            // service; the callback runs on whatever thread completes the request.
+            AsyncCallback asyncCallback = asyncState =>
+            {
+                try
+                {
+                    // End rethrows any service or transport fault, and the catch below turns it
+                    // into the callback's error argument.
+                    var stores = Service.EndFindStoresNotUsedByCurrentUser(asyncState);
+                    // An exception thrown inside the caller's callback is also caught and makes
+                    // the callback run a second time, with null and that exception.
+                    callback(CreateStoreViewModelList(stores), null);
+                }
+                catch (Exception e)
+                {
+                    callback(null, e);
+                }
+            };
+            Service.BeginFindStoresNotUsedByCurrentUser(asyncCallback, null);
+        }
+
+
+        public void AllCitiesAsync(Action<List<CityViewModel>, Exception> callback)
+        {
+            Service.AllCitiesCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    List<CityViewModel> models = new List<CityViewModel>();
+                    // Each city name becomes its own view model in the order the service returned
+                    // them.
+                    foreach (string cityName in eventArgs.Result)
+                        models.Add(new CityViewModel(cityName));
+
+                    callback(models, null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }
+            };
+            Service.AllCitiesAsync();
+        }
+
+        public void FindStoresInCityAsync(string cityName, Action<List<StoreViewModel>, Exception> callback)
+        {
+            Service.FindStoresInCityCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(CreateStoreViewModelList(eventArgs.Result), null);
+                }
+                else
+                {
+                    callback(null, eventArgs.Error);
+                }
+            };
+
+            Service.FindStoresInCityAsync(cityName);
+        }
+
+        public void AddStoreForCurrentUserAsync(UserStoreViewModel store, Action<Exception> callback)
+        {
+            Service.AddStoreForCurrentUserCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(null);
+                }
+                else
+                {
+                    callback(eventArgs.Error);
+                }
+            };
+
+            // Only the store id is sent; the view model's UsedByUser flag is not changed here.
+            Service.AddStoreForCurrentUserAsync(store.Store.Id);
+        }
+
+        public void DeleteStoreForCurrentUserAsync(StoreViewModel store, Action<Exception> callback)
+        {
+            Service.DeleteStoreForCurrentUserCompleted += (source, eventArgs) =>
+            {
+                if (eventArgs.Error == null)
+                {
+                    callback(null);
+                }
+                else
+                {
+                    callback(eventArgs.Error);
+                }
+            };
+
+            // Removal is by id alone; the other store fields are not sent.
+            Service.DeleteStoreForCurrentUserAsync(store.Id);
+        }
+
+        /// <summary>
+        /// Shared by every store query so each one maps Store to StoreViewModel the same way.
+        /// </summary>
+        private static List<StoreViewModel> CreateStoreViewModelList(IEnumerable<Store> stores)
+        {
+            List<StoreViewModel> storeViewModels = new List<StoreViewModel>();
+            // An empty result gives an empty list; a null result would throw here.
+            foreach (Store store in stores)
+            {
+                StoreViewModel vm = new StoreViewModel
+                {
+                    Id = store.Id,
+                    Latitude = store.Latitude,
+                    Longitude = store.Longitude,
+                };
+                // Address and city are handed on together so the view model builds its display
+                // address from both.
+                vm.SetAddress(store.Address, store.City);
+                storeViewModels.Add(vm);
+            }
+            return storeViewModels;
+        }
+    }
+}
