@@ -2,9 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using Locator.Silverlight.Client.Models.StoresServiceReference;
 
 namespace Locator.Silverlight.Client.Test

@@ -4,7 +4,7 @@ namespace Locator.Silverlight.Client.Models.StoresServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class StoresServiceClient : System.ServiceModel.ClientBase<Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService>, Locator.Silverlight.Client.Models.StoresServiceReference.IStoresServiceAsync, Locator.Silverlight.Client.Models.StoresServiceReference.IHasEndpoint, Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService {
+    public class StoresServiceClient : System.ServiceModel.ClientBase<Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService>, Locator.Silverlight.Client.Models.StoresServiceReference.IStoresServiceAsync, Locator.Silverlight.Client.Models.IHasEndpoint, Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService {
         private System.ServiceModel.ClientBase<Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService>.BeginOperationDelegate onBeginGetPersonalLocationsForCurrentUserDelegate;
         private System.ServiceModel.ClientBase<Locator.Silverlight.Client.Models.StoresServiceReference.IStoresService>.EndOperationDelegate onEndGetPersonalLocationsForCurrentUserDelegate;
         private System.Threading.SendOrPostCallback onGetPersonalLocationsForCurrentUserCompletedDelegate;
@@ -635,7 +635,7 @@ namespace Locator.Silverlight.Client.Models.StoresServiceReference {
             return new StoresServiceClientChannel(this);
         }
         
-        System.ServiceModel.Description.ServiceEndpoint Locator.Silverlight.Client.Models.StoresServiceReference.IHasEndpoint.Endpoint {
+        System.ServiceModel.Description.ServiceEndpoint Locator.Silverlight.Client.Models.IHasEndpoint.Endpoint {
             get {
                 return base.Endpoint;
             }

@@ -6,7 +6,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Elements
     /// <summary>
     /// Pairs a store with the user's choice to use it; only UsedByUser raises change notices.
     /// </summary>
-    public class UserStoreViewModel : ViewModelBase
+    public class UserStoreViewModel : ViewModelBase, IDisposable
     {
 
         /// <summary>
@@ -55,6 +55,11 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Elements
         {
             get { return _Index; }
             set { _Index = value; }
+        }
+
+        public void Dispose()
+        {
+            Cleanup();
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
     /// personal location. Each search result is flagged by whether the store is already in
     /// UserStores.
     /// </summary>
-    public class ManageStoresViewModel : ViewModelBase
+    public class ManageStoresViewModel : ViewModelBase, IDisposable
     {
         #region Members
 
@@ -291,7 +291,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
 
         private void AddStore(UserStoreViewModel store)
         {
-            storeModel.AddStoreForCurrentUserAsync(store.Store, (Exception error) =>
+            storeModel.AddStoreForCurrentUserAsync(store, (Exception error) =>
             {
                 if (error != null)
                 {
@@ -417,5 +417,10 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
         #endregion
 
         public CityViewModel CurrentCityForSearch { get; set; }
+
+        public void Dispose()
+        {
+            Cleanup();
+        }
     }
 }
