@@ -33,8 +33,10 @@ namespace Locator.Silverlight.Client.Models
         {
             // The handler is attached before the call starts so the completed event is never
             // raised before anything is listening.
-            Service.GetAllSubstancesCompleted += (sender, eventArgs) =>
+            EventHandler<GetAllSubstancesCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.GetAllSubstancesCompleted -= handler;
                                                 // The callback always gets exactly one non-null
                                                 // argument: the converted list on success, or the
                                                 // service error with a null list.
@@ -55,6 +57,7 @@ namespace Locator.Silverlight.Client.Models
                                                 }
                                             };
 
+            Service.GetAllSubstancesCompleted += handler;
             Service.GetAllSubstancesAsync();
         }
 
@@ -64,8 +67,10 @@ namespace Locator.Silverlight.Client.Models
         /// </summary>
         public void GetProductsForUserAsync(Action<IEnumerable<UserProductViewModel>, Exception> callback)
         {
-            Service.GetProductsForCurrentUserCompleted += (sender, eventArgs) =>
+            EventHandler<GetProductsForCurrentUserCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.GetProductsForCurrentUserCompleted -= handler;
                                                 if (eventArgs.Error == null)
                                                 {
                                                     var results = new List<UserProductViewModel>();
@@ -81,6 +86,7 @@ namespace Locator.Silverlight.Client.Models
                                                 }
                                             };
 
+            Service.GetProductsForCurrentUserCompleted += handler;
             Service.GetProductsForCurrentUserAsync();
         }
 
@@ -90,8 +96,10 @@ namespace Locator.Silverlight.Client.Models
         /// </summary>
         public void GetAllProductsAsync(Action<IEnumerable<ProductViewModel>, Exception> callback)
         {
-            Service.GetAllProductsCompleted += (sender, eventArgs) =>
+            EventHandler<GetAllProductsCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.GetAllProductsCompleted -= handler;
                                                 if (eventArgs.Error == null)
                                                 {
                                                     var results = new List<ProductViewModel>();
@@ -107,6 +115,7 @@ namespace Locator.Silverlight.Client.Models
                                                 }
                                             };
 
+            Service.GetAllProductsCompleted += handler;
             Service.GetAllProductsAsync();
         }
 
@@ -116,8 +125,10 @@ namespace Locator.Silverlight.Client.Models
         /// </summary>
         public void GetAllProductsContaingNameAync(string name, Action<IEnumerable<UserProductViewModel>, Exception> callback)
         {
-            Service.FindProductsContainingNameCompleted += (sender, eventArgs) =>
+            EventHandler<FindProductsContainingNameCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.FindProductsContainingNameCompleted -= handler;
                                                 if (eventArgs.Error == null)
                                                 {
                                                     var results = new List<UserProductViewModel>();
@@ -133,6 +144,7 @@ namespace Locator.Silverlight.Client.Models
                                                 }
                                             };
 
+            Service.FindProductsContainingNameCompleted += handler;
             Service.FindProductsContainingNameAsync(name);
         }
 
@@ -142,11 +154,14 @@ namespace Locator.Silverlight.Client.Models
         /// </summary>
         public void AddProductForUserAsync(UserProductViewModel product, Action<Exception> callback)
         {
-            Service.AddProductForCurrentUserCompleted += (sender, eventArgs) =>
+            EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.AddProductForCurrentUserCompleted -= handler;
                                                 callback(eventArgs.Error);
                                             };
 
+            Service.AddProductForCurrentUserCompleted += handler;
             Service.AddProductForCurrentUserAsync(product.Id);
         }
 
@@ -156,11 +171,14 @@ namespace Locator.Silverlight.Client.Models
         /// </summary>
         public void DeleteProductForUserAsync(ProductViewModel product, Action<Exception> callback)
         {
-            Service.DeleteProductForCurrentUserCompleted += (sender, eventArgs) =>
+            EventHandler<System.ComponentModel.AsyncCompletedEventArgs> handler = null;
+            handler = (sender, eventArgs) =>
                                             {
+                                                Service.DeleteProductForCurrentUserCompleted -= handler;
                                                 callback(eventArgs.Error);
                                             };
 
+            Service.DeleteProductForCurrentUserCompleted += handler;
             Service.DeleteProductForCurrentUserAsync(product.Id);
         }
 

@@ -29,10 +29,12 @@ namespace Locator.Silverlight.Client.Models
 
         public void GetPersonalLocationsForCurrentUserAsync(Action<List<PersonalLocationViewModel>, Exception> callback)
         {
-            // A new handler is attached on every call and never detached, so after N calls one
-            // completion invokes N handlers, including callbacks from earlier requests.
-            Service.GetPersonalLocationsForCurrentUserCompleted += (source, eventArgs) =>
+            // The handler detaches itself when it runs, so a later call's answer does not reach
+            // this callback.
+            EventHandler<GetPersonalLocationsForCurrentUserCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.GetPersonalLocationsForCurrentUserCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     List<PersonalLocationViewModel> vms = new List<PersonalLocationViewModel>();
@@ -58,15 +60,16 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }    
             };
+            Service.GetPersonalLocationsForCurrentUserCompleted += handler;
             Service.GetPersonalLocationsForCurrentUserAsync();
         }
 
         public void FindStoresByPostalCodeAsync(string postalCode, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
         {
-            // Handlers accumulate here as well: each search adds one more subscriber to the shared
-            // completion event.
-            Service.FindStoresByPostalCodeCompleted += (source, eventArgs) =>
+            EventHandler<FindStoresByPostalCodeCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.FindStoresByPostalCodeCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(CreateStoreViewModelList(eventArgs.Result), null);
@@ -77,13 +80,16 @@ namespace Locator.Silverlight.Client.Models
                 }      
             };
             // The radius is passed through unchanged; this method does no range check on it.
+            Service.FindStoresByPostalCodeCompleted += handler;
             Service.FindStoresByPostalCodeAsync(postalCode, radiusInKm);
         }
 
         public void FindStoresByLatitudeAndLongitudeAsync(decimal latitude, decimal longitude, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
         {
-            Service.FindStoresByLatitudeAndLongitudeCompleted += (source, eventArgs) =>
+            EventHandler<FindStoresByLatitudeAndLongitudeCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.FindStoresByLatitudeAndLongitudeCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(CreateStoreViewModelList(eventArgs.Result), null);
@@ -93,13 +99,16 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }
             };
+            Service.FindStoresByLatitudeAndLongitudeCompleted += handler;
             Service.FindStoresByLatitudeAndLongitudeAsync(latitude, longitude, radiusInKm);
         }
 
         public void FindStoresByPersonalLocationAsync(int personalLocationId, int radiusInKm, Action<List<StoreViewModel>, Exception> callback)
         {
-            Service.FindStoresByPersonalLocationCompleted += (source, eventArgs) =>
+            EventHandler<FindStoresByPersonalLocationCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.FindStoresByPersonalLocationCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(CreateStoreViewModelList(eventArgs.Result), null);
@@ -109,13 +118,16 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }
             };
+            Service.FindStoresByPersonalLocationCompleted += handler;
             Service.FindStoresByPersonalLocationAsync(personalLocationId, radiusInKm);
         }
 
         public void GetStoresForCurrentUserAsync(Action<List<StoreViewModel>, Exception> callback)
         {
-            Service.GetStoresForCurrentUserCompleted += (source, eventArgs) =>
+            EventHandler<GetStoresForCurrentUserCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.GetStoresForCurrentUserCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(CreateStoreViewModelList(eventArgs.Result), null);
@@ -125,6 +137,7 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }
             };
+            Service.GetStoresForCurrentUserCompleted += handler;
             Service.GetStoresForCurrentUserAsync();
         }
 
@@ -154,8 +167,10 @@ namespace Locator.Silverlight.Client.Models
 
         public void AllCitiesAsync(Action<List<CityViewModel>, Exception> callback)
         {
-            Service.AllCitiesCompleted += (source, eventArgs) =>
+            EventHandler<AllCitiesCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.AllCitiesCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     List<CityViewModel> models = new List<CityViewModel>();
@@ -171,13 +186,16 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }
             };
+            Service.AllCitiesCompleted += handler;
             Service.AllCitiesAsync();
         }
 
         public void FindStoresInCityAsync(string cityName, Action<List<StoreViewModel>, Exception> callback)
         {
-            Service.FindStoresInCityCompleted += (source, eventArgs) =>
+            EventHandler<FindStoresInCityCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.FindStoresInCityCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(CreateStoreViewModelList(eventArgs.Result), null);
@@ -188,13 +206,16 @@ namespace Locator.Silverlight.Client.Models
                 }
             };
 
+            Service.FindStoresInCityCompleted += handler;
             Service.FindStoresInCityAsync(cityName);
         }
 
         public void AddStoreForCurrentUserAsync(UserStoreViewModel store, Action<Exception> callback)
         {
-            Service.AddStoreForCurrentUserCompleted += (source, eventArgs) =>
+            EventHandler<AsyncCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.AddStoreForCurrentUserCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(null);
@@ -206,13 +227,16 @@ namespace Locator.Silverlight.Client.Models
             };
 
             // Only the store id is sent; the view model's UsedByUser flag is not changed here.
+            Service.AddStoreForCurrentUserCompleted += handler;
             Service.AddStoreForCurrentUserAsync(store.Store.Id);
         }
 
         public void DeleteStoreForCurrentUserAsync(StoreViewModel store, Action<Exception> callback)
         {
-            Service.DeleteStoreForCurrentUserCompleted += (source, eventArgs) =>
+            EventHandler<AsyncCompletedEventArgs> handler = null;
+            handler = (source, eventArgs) =>
             {
+                Service.DeleteStoreForCurrentUserCompleted -= handler;
                 if (eventArgs.Error == null)
                 {
                     callback(null);
@@ -224,6 +248,7 @@ namespace Locator.Silverlight.Client.Models
             };
 
             // Removal is by id alone; the other store fields are not sent.
+            Service.DeleteStoreForCurrentUserCompleted += handler;
             Service.DeleteStoreForCurrentUserAsync(store.Id);
         }
 
