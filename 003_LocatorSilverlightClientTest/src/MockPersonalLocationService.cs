@@ -22,7 +22,7 @@ namespace Locator.Silverlight.Client.Test
 
         public ObservableCollection<PersonalLocation> GetPersonalLocationsResult { get; private set; }
 
-        public PersonalLocationViewModel GetPersonalLocationResult { get; set; }
+        public PersonalLocation GetPersonalLocationResult { get; set; }
 
         /// <summary>
         /// Records the place before raising the completion event, so a handler that reloads the
