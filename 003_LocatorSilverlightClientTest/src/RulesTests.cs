@@ -77,7 +77,7 @@ namespace Locator.Silverlight.Client.Test
         [TestMethod]
         public void InventoryInfoWithoutProductThrowsTest()
         {
-            Assert.ThrowsException<ArgumentNullException>(() => new InventoryInfoViewModel(new InventoryInfo { NumberInStock = 1 }));
+            Assert.ThrowsExactly<ArgumentNullException>(() => new InventoryInfoViewModel(new InventoryInfo { NumberInStock = 1 }));
         }
 
         [TestMethod]
