@@ -79,8 +79,8 @@ namespace Locator.Silverlight.Client.Models
                     callback(null, eventArgs.Error);
                 }      
             };
-            // The radius is passed through unchanged; this method does no range check on it.
             Service.FindStoresByPostalCodeCompleted += handler;
+            // The radius is passed through unchanged; this method does no range check on it.
             Service.FindStoresByPostalCodeAsync(postalCode, radiusInKm);
         }
 
@@ -226,8 +226,8 @@ namespace Locator.Silverlight.Client.Models
                 }
             };
 
-            // Only the store id is sent; the view model's UsedByUser flag is not changed here.
             Service.AddStoreForCurrentUserCompleted += handler;
+            // Only the store id is sent; the view model's UsedByUser flag is not changed here.
             Service.AddStoreForCurrentUserAsync(store.Store.Id);
         }
 
@@ -247,8 +247,8 @@ namespace Locator.Silverlight.Client.Models
                 }
             };
 
-            // Removal is by id alone; the other store fields are not sent.
             Service.DeleteStoreForCurrentUserCompleted += handler;
+            // Removal is by id alone; the other store fields are not sent.
             Service.DeleteStoreForCurrentUserAsync(store.Id);
         }
 
