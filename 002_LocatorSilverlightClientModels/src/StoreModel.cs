@@ -147,19 +147,21 @@ namespace Locator.Silverlight.Client.Models
             // service; the callback runs on whatever thread completes the request.
             AsyncCallback asyncCallback = asyncState =>
             {
+                List<StoreViewModel> stores;
                 try
                 {
                     // End rethrows any service or transport fault, and the catch below turns it
                     // into the callback's error argument.
-                    var stores = Service.EndFindStoresNotUsedByCurrentUser(asyncState);
-                    // An exception thrown inside the caller's callback is also caught and makes
-                    // the callback run a second time, with null and that exception.
-                    callback(CreateStoreViewModelList(stores), null);
+                    stores = CreateStoreViewModelList(Service.EndFindStoresNotUsedByCurrentUser(asyncState));
                 }
                 catch (Exception e)
                 {
                     callback(null, e);
+                    return;
                 }
+                // Outside the try, so an exception thrown by the caller's callback does not make
+                // it run a second time with that exception.
+                callback(stores, null);
             };
             Service.BeginFindStoresNotUsedByCurrentUser(asyncCallback, null);
         }

@@ -83,19 +83,47 @@ namespace Locator.Silverlight.Client.Test
         [TestMethod]
         public void EachAnswerReachesOnlyItsOwnCallbackTest()
         {
-            var storeService = new MockStoreService { FindStoresInCityResult = new ObservableCollection<Locator.Silverlight.Client.Models.StoresServiceReference.Store>() };
-            var storeModel = new StoreModel(storeService);
-            int firstSearchAnswers = 0;
-            storeModel.FindStoresInCityAsync("Oakville", (stores, error) => firstSearchAnswers++);
-            storeModel.FindStoresInCityAsync("Toronto", (stores, error) => { });
-            Assert.AreEqual(1, firstSearchAnswers);
-
-            var productModel = new ProductModel(ManageProductsViewModelTests.BuildProductService());
-            int firstAddAnswers = 0;
+            var noStores = new ObservableCollection<Locator.Silverlight.Client.Models.StoresServiceReference.Store>();
+            var storeModel = new StoreModel(new MockStoreService
+            {
+                GetPersonalLocationsForCurrentUserResult = new ObservableCollection<Locator.Silverlight.Client.Models.StoresServiceReference.PersonalLocation>(),
+                AllCitiesResult = new ObservableCollection<string>(),
+                FindStoresByLatitudeAndLongitudeResult = noStores,
+                FindStoresByPersonalLocationResult = noStores,
+                FindStoresByPostalCodeResult = noStores,
+                FindStoresInCityResult = noStores,
+                GetStoresForCurrentUserResult = noStores
+            });
+            var productService = ManageProductsViewModelTests.BuildProductService();
+            productService.GetAllProductsResult = new ObservableCollection<Locator.Silverlight.Client.Models.ProductsServiceReference.Product>();
+            var productModel = new ProductModel(productService);
+            var store = new UserStoreViewModel(new StoreViewModel { Id = 3 });
             var product = new UserProductViewModel(new Locator.Silverlight.Client.Models.ProductsServiceReference.UserProduct { Id = 7 });
-            productModel.AddProductForUserAsync(product, error => firstAddAnswers++);
-            productModel.AddProductForUserAsync(product, error => { });
-            Assert.AreEqual(1, firstAddAnswers);
+            var calls = new Action<Action>[]
+            {
+                answered => storeModel.GetPersonalLocationsForCurrentUserAsync((result, error) => answered()),
+                answered => storeModel.FindStoresByPostalCodeAsync("L6H 6J1", 5, (result, error) => answered()),
+                answered => storeModel.FindStoresByLatitudeAndLongitudeAsync(43.4M, -79.6M, 5, (result, error) => answered()),
+                answered => storeModel.FindStoresByPersonalLocationAsync(1, 5, (result, error) => answered()),
+                answered => storeModel.GetStoresForCurrentUserAsync((result, error) => answered()),
+                answered => storeModel.AllCitiesAsync((result, error) => answered()),
+                answered => storeModel.FindStoresInCityAsync("Oakville", (result, error) => answered()),
+                answered => storeModel.AddStoreForCurrentUserAsync(store, error => answered()),
+                answered => storeModel.DeleteStoreForCurrentUserAsync(store.Store, error => answered()),
+                answered => productModel.GetAllSubstancesAsync((result, error) => answered()),
+                answered => productModel.GetProductsForUserAsync((result, error) => answered()),
+                answered => productModel.GetAllProductsAsync((result, error) => answered()),
+                answered => productModel.GetAllProductsContaingNameAync("rye", (result, error) => answered()),
+                answered => productModel.AddProductForUserAsync(product, error => answered()),
+                answered => productModel.DeleteProductForUserAsync(new ProductViewModel { Id = 7 }, error => answered())
+            };
+            for (int i = 0; i < calls.Length; i++)
+            {
+                int firstCallAnswers = 0;
+                calls[i](() => firstCallAnswers++);
+                calls[i](() => { });
+                Assert.AreEqual(1, firstCallAnswers, "call " + i);
+            }
         }
 
         [TestMethod]

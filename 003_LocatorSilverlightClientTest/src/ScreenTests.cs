@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Locator.Silverlight.Client.Models;
 using Locator.Silverlight.Client.Models.InventoryServiceReference;
@@ -39,7 +40,11 @@ namespace Locator.Silverlight.Client.Test
             using (var main = new MainViewModel(new InventoryModel(BuildInventoryService())))
             {
                 main.FindProductsCommand.Execute(null);
-                var details = new ResultDetailsViewModel { StoreWithInventory = main.StoresWithInventories[0] };
+                var details = new ResultDetailsViewModel();
+                var changed = new List<string>();
+                details.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+                details.StoreWithInventory = main.StoresWithInventories[0];
+                CollectionAssert.IsSubsetOf(new[] { "Address", "InventoryInfo" }, changed);
                 Assert.AreEqual("2 Elm St Oakville", details.Address);
                 Assert.AreEqual(1, details.InventoryInfo.Count);
                 Assert.AreEqual(3, details.InventoryInfo[0].NumberInStock);

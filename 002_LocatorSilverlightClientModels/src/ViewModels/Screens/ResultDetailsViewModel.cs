@@ -54,13 +54,18 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
         }
 
         /// <summary>
-        /// Plain auto-style setter raises no property change, so bindings do not refresh when a new
-        /// store is assigned.
+        /// A new store also changes the pass-throughs below, so their bindings are told as well.
         /// </summary>
         public StoreWithInventoryViewModel StoreWithInventory
         {
             get { return this.storeWithInventory; }
-            set { this.storeWithInventory = value; }
+            set
+            {
+                this.storeWithInventory = value;
+                RaisePropertyChanged("StoreWithInventory");
+                RaisePropertyChanged("Address");
+                RaisePropertyChanged("InventoryInfo");
+            }
         }
 
         /// <summary>
