@@ -17,7 +17,7 @@ namespace Locator.Silverlight.Client.Models
         /// <summary>
         /// Finds products whose name contains the given text, returned as user product items.
         /// </summary>
-        void GetAllProductsContaingNameAync(string name, Action<IEnumerable<UserProductViewModel>, Exception> callback);
+        void GetAllProductsContainingNameAsync(string name, Action<IEnumerable<UserProductViewModel>, Exception> callback);
         void AddProductForUserAsync(UserProductViewModel product, Action<Exception> callback);
         void DeleteProductForUserAsync(ProductViewModel product, Action<Exception> callback);
     }

@@ -45,9 +45,9 @@ namespace Locator.Silverlight.Client.Models
                                                     var results = new List<SubstanceViewModel>();
                                                     // Each result is converted in service order. An
                                                     // empty result gives an empty list, not null.
-                                                    foreach (Substance product in eventArgs.Result)
+                                                    foreach (Substance substance in eventArgs.Result)
                                                     {
-                                                        results.Add(new SubstanceViewModel(product));
+                                                        results.Add(new SubstanceViewModel(substance));
                                                     }
                                                     callback(results, null);
                                                 }
@@ -123,7 +123,7 @@ namespace Locator.Silverlight.Client.Models
         /// The text is sent unchanged to the service. Results come back as UserProduct, so the
         /// callback gets UserProductViewModel items like the user's own list.
         /// </summary>
-        public void GetAllProductsContaingNameAync(string name, Action<IEnumerable<UserProductViewModel>, Exception> callback)
+        public void GetAllProductsContainingNameAsync(string name, Action<IEnumerable<UserProductViewModel>, Exception> callback)
         {
             EventHandler<FindProductsContainingNameCompletedEventArgs> handler = null;
             handler = (sender, eventArgs) =>

@@ -113,7 +113,7 @@ namespace Locator.Silverlight.Client.Test
                 answered => productModel.GetAllSubstancesAsync((result, error) => answered()),
                 answered => productModel.GetProductsForUserAsync((result, error) => answered()),
                 answered => productModel.GetAllProductsAsync((result, error) => answered()),
-                answered => productModel.GetAllProductsContaingNameAync("rye", (result, error) => answered()),
+                answered => productModel.GetAllProductsContainingNameAsync("rye", (result, error) => answered()),
                 answered => productModel.AddProductForUserAsync(product, error => answered()),
                 answered => productModel.DeleteProductForUserAsync(new ProductViewModel { Id = 7 }, error => answered())
             };

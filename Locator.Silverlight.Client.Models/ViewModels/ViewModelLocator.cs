@@ -10,19 +10,19 @@ namespace Locator.Silverlight.Client.Models.ViewModels
     public class ViewModelLocator
     {
         
-        private static ManageProductsViewModel manageProductsviewModel;
+        private static ManageProductsViewModel manageProductsViewModel;
         public static ManageProductsViewModel ManageProductsViewModelStatic
         {
             get
             {
                 // Created on first read, so reading after a Clear call builds a fresh instance
                 // rather than returning null.
-                if (manageProductsviewModel == null)
+                if (manageProductsViewModel == null)
                 {
                     CreateManageProductsViewModel();
                 }
 
-                return manageProductsviewModel;
+                return manageProductsViewModel;
             }
         }
 
@@ -38,16 +38,16 @@ namespace Locator.Silverlight.Client.Models.ViewModels
         {
             // Cleanup runs before the field is nulled so the old instance can release its
             // registrations; clearing an empty slot does nothing.
-            if (manageProductsviewModel!=null) manageProductsviewModel.Cleanup();
+            if (manageProductsViewModel!=null) manageProductsViewModel.Cleanup();
 
-            manageProductsviewModel = null;
+            manageProductsViewModel = null;
         }
 
         public static void CreateManageProductsViewModel()
         {
-            if (manageProductsviewModel == null)
+            if (manageProductsViewModel == null)
             {
-                manageProductsviewModel = new ManageProductsViewModel();
+                manageProductsViewModel = new ManageProductsViewModel();
             }
         }
 

@@ -59,9 +59,9 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Elements
             InventoryInfo = new ObservableCollection<InventoryInfoViewModel>();
             // Each entry keeps its service order. An entry with no Product throws from the
             // InventoryInfoViewModel constructor and stops construction.
-            foreach (InventoryInfo thing in this.storeWithInventory.Inventory)
+            foreach (InventoryInfo entry in this.storeWithInventory.Inventory)
             {
-                InventoryInfo.Add(new InventoryInfoViewModel(thing));
+                InventoryInfo.Add(new InventoryInfoViewModel(entry));
             }
         }
 

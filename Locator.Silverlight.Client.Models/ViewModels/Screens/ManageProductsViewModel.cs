@@ -183,11 +183,11 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
         private void FindProducts()
         {
             // Search by the selected substance if there is one, otherwise by the search text
-            string product = CurrentNewSubstanceForSearch != null ? this.CurrentNewSubstanceForSearch.Name : this.SearchText;
+            string name = CurrentNewSubstanceForSearch != null ? this.CurrentNewSubstanceForSearch.Name : this.SearchText;
 
             // Results replace SearchResults as a new collection, so bindings see a PropertyChanged
             // for the property rather than per-item changes.
-            this.productModel.GetAllProductsContaingNameAync(product, (products, error) =>
+            this.productModel.GetAllProductsContainingNameAsync(name, (products, error) =>
             {
                 if (error != null)
                 {

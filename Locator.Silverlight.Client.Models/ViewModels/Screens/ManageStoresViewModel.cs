@@ -25,7 +25,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
         /// <summary>
         /// The <see cref="PersonalLocations" /> property's name.
         /// </summary>
-        public const string PersonlLocationsPropertyName = "PersonalLocations";
+        public const string PersonalLocationsPropertyName = "PersonalLocations";
 
         /// <summary>
         /// The <see cref="CurrentPersonlLocation" /> property's name.
@@ -174,7 +174,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
             {
                 if (personalLocations == value) return;
                 personalLocations = value;
-                RaisePropertyChanged(PersonlLocationsPropertyName);
+                RaisePropertyChanged(PersonalLocationsPropertyName);
             }
         }
 

@@ -23,23 +23,22 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
             if (IsInDesignMode)
             {
                 // Create design time view model
-                var invs = new ObservableCollection<InventoryInfo>();
+                var inventory = new ObservableCollection<InventoryInfo>();
 
 
-                invs.Add(new InventoryInfo { NumberInStock = 33, Product = new ProductListItem { Id = 33, Name = "Domaine De La Seigneurie Des Tourelles Saumur 2008 750 mL bottle" } });
-                invs.Add(new InventoryInfo { NumberInStock = 5600, Product = new ProductListItem { Id = 56, Name = "Canadian" } });
+                inventory.Add(new InventoryInfo { NumberInStock = 33, Product = new ProductListItem { Id = 33, Name = "Domaine De La Seigneurie Des Tourelles Saumur 2008 750 mL bottle" } });
+                inventory.Add(new InventoryInfo { NumberInStock = 5600, Product = new ProductListItem { Id = 56, Name = "Canadian" } });
 
                 // Twenty extra rows make the sample list long enough to show scrolling; ids run 0
                 // to 19 and stock 5600 to 5619.
                 for (int i = 0; i < 20; i++)
                 {
-                    invs.Add(new InventoryInfo { NumberInStock = 5600+i, Product = new ProductListItem { Id = i, Name = "Product " + i } });
+                    inventory.Add(new InventoryInfo { NumberInStock = 5600+i, Product = new ProductListItem { Id = i, Name = "Product " + i } });
                 }
-                StoreWithInventory invwi = new StoreWithInventory();
-                invwi = new StoreWithInventory
+                StoreWithInventory sampleStore = new StoreWithInventory
                 {
 
-                    Inventory = invs,
+                    Inventory = inventory,
                     Store = new InvStore
                     {
                         City = "City 123",
@@ -49,7 +48,7 @@ namespace Locator.Silverlight.Client.Models.ViewModels.Screens
                     }
                 };
 
-                this.StoreWithInventory = new StoreWithInventoryViewModel(invwi);
+                this.StoreWithInventory = new StoreWithInventoryViewModel(sampleStore);
             }
         }
 
