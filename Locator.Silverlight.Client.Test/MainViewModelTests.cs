@@ -66,8 +66,8 @@ namespace Locator.Silverlight.Client.Test
                 Assert.AreEqual(-2, model.Stores[1].Id);
                 Assert.AreEqual("All stores", model.Stores[1].Address);
                 Assert.AreEqual(1, model.Stores[2].Id);
-                // The store list joins Address and City with ", ", whereas search results at line
-                // 81 join them with a space.
+                // The store list joins Address and City with ", ", whereas search results join them
+                // with a space (MainViewModelSearchInventoriesTest).
                 Assert.AreEqual("Store 1, Toronto", model.Stores[2].Address);
                 Assert.AreEqual(-1, model.CurrentStore.Id);
             }

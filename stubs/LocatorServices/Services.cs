@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.ServiceModel;
+using Locator.Silverlight.Client.Models;
 using Locator.Silverlight.Client.Models.InventoryServiceReference;
 using Locator.Silverlight.Client.Models.PersonalLocationsServiceReference;
 using Locator.Silverlight.Client.Models.ProductsServiceReference;
@@ -208,10 +209,10 @@ namespace LocatorServices
         {
             lock (data)
             {
-                List<int> productIds = request.ProductId == -1 ? data.UserProductIds : new List<int> { data.FindProduct(request.ProductId).Id };
+                List<int> productIds = request.ProductId == ProductConstants.UsersProductsId ? data.UserProductIds : new List<int> { data.FindProduct(request.ProductId).Id };
                 IEnumerable<StoresReference.Store> stores =
-                    request.StoreId == -1 ? data.UserStoreIds.Select(data.FindStore) :
-                    request.StoreId == -2 ? data.Stores :
+                    request.StoreId == StoreConstants.UsersStoresId ? data.UserStoreIds.Select(data.FindStore) :
+                    request.StoreId == StoreConstants.AllStoresId ? data.Stores :
                     new List<StoresReference.Store> { data.FindStore(request.StoreId) };
 
                 var result = new ObservableCollection<StoreWithInventory>();
